@@ -21,7 +21,7 @@ namespace Java.Interop {
 				return null;
 			// Without an assembly-qualified name, Type.GetType searches only the calling assembly
 			// and the core library, and returns null if the type isn't found there.
-			return Type.GetType (t);
+			return Type.GetType (t.Replace ('/', '+'));
 		}
 
 		static string[] package_com_theartofdev_torrezo_cropper_mappings;

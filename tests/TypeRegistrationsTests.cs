@@ -1,4 +1,5 @@
 using Java.Interop;
+using TheArtOfDev.Torrezo.Cropper;
 using Xunit;
 
 public class TypeRegistrationsTests {
@@ -13,5 +14,12 @@ public class TypeRegistrationsTests {
 	public void NameWithNoEntryResolvesToNull ()
 	{
 		Assert.Null (TypeManager.FindType ("com/theartofdev/torrezo/cropper/CropImage$Missing"));
+	}
+
+	[Fact]
+	public void MappedNamesResolveToManagedTypes ()
+	{
+		Assert.Equal (typeof (CropImageView), TypeManager.FindType ("com/theartofdev/torrezo/cropper/CropImageView"));
+		Assert.Equal (typeof (CropImage.ActivityResult), TypeManager.FindType ("com/theartofdev/torrezo/cropper/CropImage$ActivityResult"));
 	}
 }
